@@ -19,17 +19,17 @@ namespace a99_AnalogCsharp
         static void Main(string[] args)
         {
             // These initial values are overwritten by ReadLine before use.
-            string s_          = "analog";
-            string s__         = "logana";
+            string word1       = "analog";
+            string word2       = "logana";
 
             Console.Write("Adj meg egy szót: ");
             // ReadLine returns null at end of input, which is passed to the native call as a null
             // pointer.
-            s_                 = Console.ReadLine();
+            word1              = Console.ReadLine();
             Console.Write("Adj meg egy másik szót: ");
-            s__                = Console.ReadLine();
-            Console.WriteLine("Hasonlóságuk: " + similarity(s_, s__));
-            Console.WriteLine("Hasonlóságuk: " + similar(s_, s__));
+            word2              = Console.ReadLine();
+            Console.WriteLine("Hasonlóságuk: " + similarity(word1, word2));
+            Console.WriteLine("Hasonlóságuk: " + similar(word1, word2));
             Console.WriteLine("\n\tNyomj le egy billentyűt!");
             Console.ReadKey();
         }
